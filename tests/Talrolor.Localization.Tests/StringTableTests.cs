@@ -12,6 +12,13 @@ namespace Talrolor.Localization.Tests
         [Theory]
         [InlineData(typeof(lang_common))]
         [InlineData(typeof(lang_pm))]
+        [InlineData(typeof(lang_overview))]
+        [InlineData(typeof(lang_efemview))]
+        [InlineData(typeof(lang_tmview))]
+        [InlineData(typeof(lang_deviceview))]
+        [InlineData(typeof(lang_leakcheckview))]
+        [InlineData(typeof(lang_messagebox))]
+        [InlineData(typeof(lang_menu_view))]
         public void EveryStringOfTheSetHasText(Type set)
         {
             var strings = set.GetProperties(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
