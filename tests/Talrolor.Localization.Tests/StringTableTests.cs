@@ -19,6 +19,13 @@ namespace Talrolor.Localization.Tests
         [InlineData(typeof(lang_leakcheckview))]
         [InlineData(typeof(lang_messagebox))]
         [InlineData(typeof(lang_menu_view))]
+        [InlineData(typeof(lang_config))]
+        [InlineData(typeof(lang_datalogviews))]
+        [InlineData(typeof(lang_recipeview))]
+        [InlineData(typeof(lang_pm_heater))]
+        [InlineData(typeof(lang_pm_motion))]
+        [InlineData(typeof(lang_pm_terms))]
+        [InlineData(typeof(lang_terms))]
         public void EveryStringOfTheSetHasText(Type set)
         {
             var strings = set.GetProperties(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
