@@ -44,6 +44,12 @@ namespace Talrolor.Localization.Tests
         }
 
         [Fact]
+        public void CommentedStringReadsTheValueItsCommentGives()
+        {
+            Assert.Equal("Middle Flow 后端(U4)", lang_pm_terms.MiddleFlow2_U4_);
+        }
+
+        [Fact]
         public void CultureWithoutItsOwnTableFallsBackToNeutralText()
         {
             var before = lang_common.Culture;
